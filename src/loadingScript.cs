@@ -19,7 +19,7 @@ public class loadingScript : MonoBehaviour
 			level = PlayerPrefs.GetString ("load");
 
 			Invoke ("levelload", 3);
-					
+			Isexecuted = true;
 		}
 				
 	}
